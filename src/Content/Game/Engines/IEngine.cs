@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using MelbeZo.Content.GameObjects;
 using MelbeZo.Logging;
-using MelbeZo.Utility;
 
 namespace MelbeZo.Content.Game.Engines
 {
