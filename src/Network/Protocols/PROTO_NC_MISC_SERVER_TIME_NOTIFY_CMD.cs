@@ -7,7 +7,7 @@ namespace MelbeZo.Network.Protocols
     {
         public PROTO_NC_MISC_SERVER_TIME_NOTIFY_CMD() : base(NetworkCommand.NC_MISC_TIME_NOTIFY)
         {
-            System.DateTime now = System.DateTime.Now;
+            DateTime now = DateTime.Now;
             // Field order is the wire layout; reordering breaks the client's read.
             Write(3); //Dump value
             Write(now.Minute);
