@@ -1,5 +1,3 @@
-using MelbeZo.Content.Game;
-
 namespace MelbeZo.Network
 {
     /// <summary>

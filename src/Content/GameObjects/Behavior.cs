@@ -1,5 +1,4 @@
 using MelbeZo.Content.Game;
-using System;
 
 namespace MelbeZo.Content.GameObjects
 {

@@ -1,5 +1,4 @@
 using System;
-using MelbeZo.Threading;
 
 namespace MelbeZo.Network.Protocols
 {

@@ -1,5 +1,3 @@
-using MelbeZo.Content.GameObjects;
-
 namespace MelbeZo.Content.Game.Controllers
 {
     /// <summary>

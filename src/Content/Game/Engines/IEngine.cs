@@ -1,7 +1,3 @@
-using System.Collections.Concurrent;
-using MelbeZo.Content.GameObjects;
-using MelbeZo.Logging;
-
 namespace MelbeZo.Content.Game.Engines
 {
     /// <summary>
