@@ -16,7 +16,7 @@ namespace MelbeZo.Content.GameObjects
         /// <summary>
         /// House.
         /// </summary>
-        HOUSE = 1 << 2,
+        HOUSE = 4,
         /// <summary>
         /// Vendor.
         /// </summary>
